@@ -122,15 +122,10 @@ namespace TortaRia.Stubs {
                 said = "messages [" + string.Join(", ", messages.Select(m => m.MessageId)) + "]";
                 return new InfoData { Messages = messages, Setup = setup };
             }
-            XElement[] releases = entry.Elements("Release").Where(offered).OrderByDescending(r => new Version((string)r.Attribute("Version"))).ToArray();
-            UpdateDataItem patch = Item(releases.FirstOrDefault(r => {
-                Version v = new Version((string)r.Attribute("Version"));
-                return v.Major == current.Major && v.Minor == current.Minor && v > current;
-            }));
-            UpdateDataItem version = Item(releases.FirstOrDefault(r => {
-                Version v = new Version((string)r.Attribute("Version"));
-                return v.Major > current.Major || (v.Major == current.Major && v.Minor > current.Minor);
-            }));
+            var releases = entry.Elements("Release").Where(offered)
+                .Select(r => new { Version = new Version((string)r.Attribute("Version")), Release = r }).OrderByDescending(r => r.Version).ToArray();
+            UpdateDataItem patch = Item(releases.FirstOrDefault(r => r.Version.Major == current.Major && r.Version.Minor == current.Minor && r.Version > current)?.Release);
+            UpdateDataItem version = Item(releases.FirstOrDefault(r => r.Version.Major > current.Major || (r.Version.Major == current.Major && r.Version.Minor > current.Minor))?.Release);
             said = "patch " + (patch.IsUsed ? patch.Version : "none") + ", version " + (version.IsUsed ? version.Version : "none");
             if (name.Contains("WithSetup")) {
                 return new UpdateDataWithSetup { PatchData = patch, VersionData = version, Setup = setup };

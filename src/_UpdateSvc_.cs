@@ -420,11 +420,9 @@ namespace TortaRia {
         private string infoUrlField;
         
         public bool IsUsed {
-            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
                 return this.isUsedField;
             }
-            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
                 this.isUsedField = value;
             }
